@@ -156,6 +156,9 @@ namespace Kor
             Benzinkut Tifón = new Benzinkut(1000, 500, 0);
             Sofor Sanyi = new Sofor("Sanyi", 100000);
             Auto trabant = new Auto("Fiat", 5.3, 100, 100);
+            Tifón.Tankolas(trabant, Sanyi);
+            Console.WriteLine(Sanyi.penz);
+            Console.WriteLine(Tifón.benzin);
             //szabadsag
 
             Munkavallalo Sanyi2 = new Munkavallalo("Sanyi", "1", 20);

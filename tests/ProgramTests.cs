@@ -23,7 +23,7 @@ namespace Kor.Tests
             string[] vart =
             {
                 Math.PI.ToString(), (2 * Math.PI).ToString(), "", (4 * Math.PI).ToString(),
-                "20", "Összeillenek", ""
+                "50000", "900", "20", "Összeillenek", ""
             };
             Assert.Equal(vart, kimenet.ToString().Split(Environment.NewLine));
         }
