@@ -67,11 +67,12 @@ namespace Kor
 
         public void Tankolas(Auto auto, Sofor sofor)
         {
-            if ((benzin - auto.MAX_benzintank) > 0 && sofor.penz >= (literAr * auto.MAX_benzintank))
+            double hianyzik = auto.MAX_benzintank - auto.benzintank;
+            if ((benzin - hianyzik) > 0 && sofor.penz >= (literAr * hianyzik))
             {
                 auto.benzintank = auto.MAX_benzintank;
-                this.benzin -= auto.MAX_benzintank;
-                int temp = (int)auto.MAX_benzintank * (int)literAr; 
+                this.benzin -= hianyzik;
+                int temp = (int)(hianyzik * literAr); 
                 sofor.penz -= temp;
                 kassza += temp;
             }

@@ -23,7 +23,7 @@ namespace Kor.Tests
             string[] vart =
             {
                 Math.PI.ToString(), (2 * Math.PI).ToString(), "", (4 * Math.PI).ToString(),
-                "50000", "900", "20", "Összeillenek", ""
+                "100000", "1000", "20", "Összeillenek", ""
             };
             Assert.Equal(vart, kimenet.ToString().Split(Environment.NewLine));
         }
@@ -49,17 +49,17 @@ namespace Kor.Tests
         {
             Benzinkut benzinkut = new Benzinkut(1000, 500, 0);
             Sofor sofor = new Sofor("Sanyi", 100000);
-            Auto auto = new Auto("Fiat", 5.3, 10, 100);
+            Auto auto = new Auto("Fiat", 5.3, 9.5, 100);
             benzinkut.Tankolas(auto, sofor);
             Assert.Equal(100, auto.benzintank);
-            Assert.Equal(900, benzinkut.benzin);
-            Assert.Equal(50000, sofor.penz);
-            Assert.Equal(50000, benzinkut.kassza);
+            Assert.Equal(909.5, benzinkut.benzin);
+            Assert.Equal(54750, sofor.penz);
+            Assert.Equal(45250, benzinkut.kassza);
         }
 
         [Theory]
-        [InlineData(100, 100000)]
-        [InlineData(1000, 49999)]
+        [InlineData(90, 100000)]
+        [InlineData(1000, 44999)]
         public void TankolasElmaradKevesBenzinnelVagyPenzzel(double benzin, int penz)
         {
             Benzinkut benzinkut = new Benzinkut(benzin, 500, 0);
