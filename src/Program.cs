@@ -72,9 +72,9 @@ namespace Kor
             {
                 auto.benzintank = auto.MAX_benzintank;
                 this.benzin -= hianyzik;
-                int temp = (int)(hianyzik * literAr); 
-                sofor.penz -= temp;
-                kassza += temp;
+                int ar = (int)(hianyzik * literAr);
+                sofor.penz -= ar;
+                kassza += ar;
             }
 
         }
